@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class OrangeClickLoader : MonoBehaviour {
+
+	public void OnMouseOver(){
+
+		// Only the press-down frame triggers the load.
+		if (Input.GetMouseButtonDown(0)) {
+
+			Application.LoadLevel("orange");
+		}
+	}
+
+}
