@@ -185,6 +185,7 @@ public class JobTests {
 		var dialog = (Newdialog)With("Newdialog");
 		var gameObject = dialog.gameObject;
 		dialog.labelText = "Hello";
+		var box = "GUI.Box (x:140.00, y:1030.00, width:1620.00, height:120.00) Hello" + Environment.NewLine;
 		var output = new StringWriter();
 		var standardOutput = Console.Out;
 		Console.SetOut(output);
@@ -194,10 +195,10 @@ public class JobTests {
 			Assert.Equal("", output.ToString());
 			gameObject.SendMessage("OnTriggerEnter", Body("Player"));
 			gameObject.SendMessage("OnGUI");
-			Assert.Equal("GUI.Box (x:140.00, y:1030.00, width:1620.00, height:120.00) Hello" + Environment.NewLine, output.ToString());
+			Assert.Equal(box, output.ToString());
 			gameObject.SendMessage("OnTriggerExit", Body("Player"));
 			gameObject.SendMessage("OnGUI");
-			Assert.Equal("GUI.Box (x:140.00, y:1030.00, width:1620.00, height:120.00) Hello" + Environment.NewLine, output.ToString());
+			Assert.Equal(box, output.ToString());
 		} finally {
 			Console.SetOut(standardOutput);
 		}
@@ -226,10 +227,10 @@ public class JobTests {
 
 	[Fact]
 	public void TextureScrollsWithTheTime() {
-		var gameObject = With("TextureMove").gameObject;
+		var mover = With("TextureMove");
 		Time.time = 20;
-		gameObject.SendMessage("FixedUpdate");
-		var offset = gameObject.transform.GetComponent<Renderer>().material.mainTextureOffset;
+		mover.gameObject.SendMessage("FixedUpdate");
+		var offset = mover.GetComponent<Renderer>().material.mainTextureOffset;
 		Assert.Equal(0, offset.x, 3);
 		Assert.Equal(-1, offset.y, 3);
 	}
