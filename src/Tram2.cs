@@ -8,9 +8,9 @@ public class Tram2 : MonoBehaviour
 
     public void Update()
     {
-        var _loc1 = transform.position;
-        _loc1.x += 0.1f;
-        transform.position = _loc1;
+        var position = transform.position;
+        position.x += 0.1f;
+        transform.position = position;
     }
     public void OnCollisionEnter(Collision hit)
     {
