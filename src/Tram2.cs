@@ -1,7 +1,5 @@
-using System;
 using UnityEngine;
 
-[Serializable]
 public class Tram2 : MonoBehaviour
 {
     public Transform spawnPoint;
